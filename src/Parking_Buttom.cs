@@ -8,9 +8,9 @@ using UnityEngine.UI;
 /// </summary>
 public class Parking_Buttom : MonoBehaviour
 {
-    public void OnTriggerEnter(Collider ParkingArea)
+    public void OnTriggerEnter(Collider other)
     {
-        if (ParkingArea.gameObject.tag == "Player")
+        if (other.gameObject.tag == "Player")
         {
             ParkingTrigger.Isouter_ButtomCollider = true; 
         }                           
@@ -20,9 +20,9 @@ public class Parking_Buttom : MonoBehaviour
     /// <summary>
     /// Exit clears the flag even if another Player collider still overlaps, since no count is kept.
     /// </summary>
-    public void OnTriggerExit(Collider ParkingArea)                               
+    public void OnTriggerExit(Collider other)                               
     {
-        if (ParkingArea.gameObject.tag == "Player")
+        if (other.gameObject.tag == "Player")
         {
             ParkingTrigger.Isouter_ButtomCollider = false;  
         }

@@ -8,9 +8,9 @@ using UnityEngine.UI;
 /// </summary>
 public class Parking_Left : MonoBehaviour
 {
-    public void OnTriggerEnter(Collider ParkingArea)
+    public void OnTriggerEnter(Collider other)
     {
-        if (ParkingArea.gameObject.tag == "Player")
+        if (other.gameObject.tag == "Player")
         {
             ParkingTrigger.Isouter_LeftCollider = true; 
         }                           
@@ -20,9 +20,9 @@ public class Parking_Left : MonoBehaviour
     /// <summary>
     /// Any Player collider leaving resets the flag, regardless of others still inside.
     /// </summary>
-    public void OnTriggerExit(Collider ParkingArea)                               
+    public void OnTriggerExit(Collider other)                               
     {
-        if (ParkingArea.gameObject.tag == "Player")
+        if (other.gameObject.tag == "Player")
         {
             ParkingTrigger.Isouter_LeftCollider = false;  
         }

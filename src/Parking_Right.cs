@@ -8,9 +8,9 @@ using UnityEngine.UI;
 /// </summary>
 public class Parking_Right : MonoBehaviour
 {
-    public void OnTriggerEnter(Collider ParkingArea)
+    public void OnTriggerEnter(Collider other)
     {
-        if (ParkingArea.gameObject.tag == "Player")
+        if (other.gameObject.tag == "Player")
         {
             ParkingTrigger.Isouter_RightCollider = true; 
         }                           
@@ -20,9 +20,9 @@ public class Parking_Right : MonoBehaviour
     /// <summary>
     /// Clears the right flag on any Player exit; no overlap count is kept.
     /// </summary>
-    public void OnTriggerExit(Collider ParkingArea)                               
+    public void OnTriggerExit(Collider other)                               
     {
-        if (ParkingArea.gameObject.tag == "Player")
+        if (other.gameObject.tag == "Player")
         {
             ParkingTrigger.Isouter_RightCollider = false;  
         }
